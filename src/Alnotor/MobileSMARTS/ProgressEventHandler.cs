@@ -1,0 +1,5 @@
+namespace Alnotor.MobileSMARTS {
+
+    //-----------------------------------------------------------------------------
+    public delegate void ProgressEventHandler(object sender, ProgressInfo e);
+}

@@ -1,0 +1,5 @@
+namespace Alnotor.MobileSMARTS {
+
+    //-----------------------------------------------------------------------------
+    public delegate void WorkCompletedEventHandler( object sender, WorkCompleteInfo e );
+}
