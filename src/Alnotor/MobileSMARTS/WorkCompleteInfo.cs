@@ -1,0 +1,5 @@
+namespace Alnotor.MobileSMARTS {
+
+    //-----------------------------------------------------------------------------
+    public class WorkCompleteInfo { }
+}

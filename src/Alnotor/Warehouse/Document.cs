@@ -1,0 +1,5 @@
+namespace Alnotor.Warehouse {
+
+    //-----------------------------------------------------------------------------
+    public class Document { }
+}

@@ -1,0 +1,5 @@
+namespace Alnotor.Warehouse.Logic {
+
+    //-----------------------------------------------------------------------------
+    public class StorageConnector { }
+}

@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+
+namespace Alnotor.Warehouse {
+
+    //-----------------------------------------------------------------------------
+    public class RowCollection : List<Row> { }
+}
